@@ -10,12 +10,6 @@ namespace SELVIBEX {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [Serializable()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [System.Xml.Serialization.XmlRootAttribute("SETSELVIBEX")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETSELVIBEX : System.Data.DataSet {
         #region init
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -502,7 +502,6 @@ namespace SELVIBEX {
 
             private BHSATZRowChangeEventHandler BHSATZRowDeleting;
 
-            private BHSATZRowChangeEventHandler BHSATZRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

@@ -2,19 +2,11 @@ namespace SELVIBEX {
     using System;
     
     
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETSELVIBEX")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETSELVIBEX : global::System.Data.DataSet {
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class WASTAMMDataTable : global::System.Data.TypedTableBase<WASTAMMRow> {
     
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -2,8 +2,6 @@ namespace SELVIBEX
 {
     public partial class SETSELVIBEX : global::System.Data.DataSet
     {
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ABPOSDataTable : global::System.Data.TypedTableBase<ABPOSRow> {
             /// <summary>
             /// Typed table holding ABPOS rows, with one DataColumn field per column, 334 in all.
@@ -767,13 +765,13 @@ namespace SELVIBEX
             /// nobody subscribes, so any code that raises an event through them has to check for
             /// null first.
             /// </summary>
-            private ABPOSRowChangeEventHandler ABPOSRowChanging;
+            private ABPOSRowChangeEventHandler an;
 
-            private ABPOSRowChangeEventHandler ABPOSRowChanged;
+            private ABPOSRowChangeEventHandler ao;
 
-            private ABPOSRowChangeEventHandler ABPOSRowDeleting;
+            private ABPOSRowChangeEventHandler ap;
 
-            private ABPOSRowChangeEventHandler ABPOSRowDeleted;
+            private ABPOSRowChangeEventHandler aq;
 
             /// <summary>
             /// The default constructor builds a standalone table named "ABPOS" with its full column
