@@ -23,5 +23,15 @@ namespace SELVIBEX.Properties {
                 return ((string)(this["obvezo1con"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Provider=MSDAORA;Data Source=db1;Password=<password>;User ID=<user>")]
+        public string intex1con {
+            get {
+                return ((string)(this["intex1con"]));
+            }
+        }
     }
 }
