@@ -12065,6 +12065,8 @@ namespace SELVIBEX {
                 base.Columns.Add(this.columnDELIVERYDATE);
                 this.columnLEADTIME = new global::System.Data.DataColumn("LEADTIME", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLEADTIME);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnORDTYPE}, true));
             }
         }
         

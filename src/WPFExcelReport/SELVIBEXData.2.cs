@@ -3,8 +3,6 @@ using System;
 using System.Data;
 using System.Windows;
 using ReflectionStudio.Core.Events;
-using ReflectionStudio.Core.Constants;
-using ReflectionStudio.Core.General;
 
 using System.Data.OracleClient;
 using SELVIBEX;

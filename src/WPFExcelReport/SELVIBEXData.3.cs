@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.OracleClient;
 using ReflectionStudio.Core.Events;
-using ReflectionStudio.Core.Utilities;
 using System.Linq;
 using System.Windows;
 using SELVIBEX;
@@ -269,6 +268,7 @@ namespace WPFExcelReport
                     FUnit = dwPoint["VKPMEEH"].ToString();
                 }
                 string ys = "";
+                FLeng = 0;
                 if (company == "ALVERO")
                 {
                     // An empty colour usage value counts as 0, which lets the order quantity
@@ -278,9 +278,8 @@ namespace WPFExcelReport
                     FLeng = Convert.ToDouble(ys);
                 }
 
-                // Outside ALVERO, FLeng is not read here, so it keeps the value it already held.
-                // Only a zero value falls back to the order quantity. VKPMENGE1 is divided by 100,
-                // so 150000 gives 1500.
+                // Outside ALVERO, or with a zero usage value, FLeng falls back to the order
+                // quantity. VKPMENGE1 is divided by 100, so 150000 gives 1500.
                 if (FLeng == 0)
                 {
                     FLeng = Convert.ToDouble(dwPoint["VKPMENGE1"].ToString()) * 0.01;

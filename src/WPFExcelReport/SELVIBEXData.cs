@@ -5,7 +5,6 @@ using System.Data;
 using ReflectionStudio.Core;
 using ReflectionStudio.Core.IO;
 using ReflectionStudio.Core.Events;
-using ReflectionStudio.PresentationFramework.Controls.Docking;
 
 namespace WPFExcelReport
 {
@@ -572,9 +571,8 @@ namespace WPFExcelReport
                // the table name inside the set becomes the element name in the XML.
                AB17DataSet.Merge(tbDispo);
 
-               // This writes DATADISPO.XML while LoadSetDispo reads PRODSETUP.XML; the saved file
-               // is not read back by the loader shown here.
-               string printfile = System.IO.Path.Combine(PathHelper.ApplicationPath, "Report\\Interface\\DATADISPO.XML");
+               // This writes PRODSETUP.XML, the file LoadSetDispo reads back.
+               string printfile = System.IO.Path.Combine(PathHelper.ApplicationPath, "Report\\Interface\\PRODSETUP.XML");
 
                // The old file is removed first so WriteXml always starts from an empty file. If
                // the write then fails, the old dispatch data is already gone.
