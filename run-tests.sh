@@ -5,6 +5,7 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build stubs/ErpSchema/ErpSchema.csproj
 dotnet build tests/SELVIBEX.Tests.csproj
+dotnet build examples/SELVIBEX.Example.csproj
 source stubs/erp-db.sh
 erpdb_start
 trap erpdb_stop EXIT

@@ -7,14 +7,14 @@ using Xunit;
 
 namespace SELVIBEX.Tests
 {
-    /// <summary>The document's jobs through SELVIBEXData as SetUp creates it, on the database stand-in.</summary>
-    public class DataLayerTests
+    /// <summary>The document's state: SELVIBEXData as SetUp creates it, after login, and its sets.</summary>
+    public abstract class DocumentTestBase
     {
         internal readonly SELVIBEXData data = new SELVIBEXData(new OracleConnection(), new ObvezoReptServBLClient(), "        ");
         internal readonly SETSELVIBEX setVKPOS = new SETSELVIBEX();
         internal readonly DataSet setDISPO;
 
-        public DataLayerTests()
+        protected DocumentTestBase()
         {
             ErpDb.Clear();
             data.MANDANT = "00";
@@ -37,6 +37,11 @@ namespace SELVIBEX.Tests
             return new[] { dw["QUANTITY"], dw["UNIT"], dw["DELIVERYDATE"], dw["LEADTIME"] };
         }
 
+    }
+
+    /// <summary>The document's jobs through SELVIBEXData, on the database stand-in.</summary>
+    public class DataLayerTests : DocumentTestBase
+    {
         static SecureString Secure(string s)
         {
             var secure = new SecureString();

@@ -266,9 +266,9 @@ namespace WPFExcelReport
             using (LongOperation LongOp=new LongOperation(this,"正在创建"))
             {
                 // Reset runs again just before Execute so creation uses the current setVKPOS and
-                // setDISPO.
-                m_Data.Reset(setVKPOS, setDISPO);
-                m_Data.Execute();
+                // setDISPO; a position that Reset refuses creates nothing.
+                if (m_Data.Reset(setVKPOS, setDISPO))
+                    m_Data.Execute();
          }         
         
         }
