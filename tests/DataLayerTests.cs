@@ -121,6 +121,23 @@ namespace SELVIBEX.Tests
         }
 
         [Fact]
+        public void SavedDispoSetIsTheOneLoadedNext()
+        {
+            DataTable original = setDISPO.Tables["DATADISPO"].Copy();
+            DataTable edited = original.Copy();
+            edited.Rows[0]["MATCHID"] = "DST01";
+            try
+            {
+                data.SaveSetDispo(edited);
+                Assert.Equal("DST01", data.LoadSetDispo("").Tables["DATADISPO"].Rows[0]["MATCHID"]);
+            }
+            finally
+            {
+                data.SaveSetDispo(original);
+            }
+        }
+
+        [Fact]
         public void KeysArePaddedToTheirWidth()
         {
             Assert.Equal("Z ", data.Left("Z" + "  ", 2));
