@@ -17,13 +17,8 @@ namespace WPFExcelReport
         private readonly string connectionString;
 
         public ObvezoReptServBLClient()
-            : this(Environment.GetEnvironmentVariable("SELVIBEX_ERPDB"))
         {
-        }
-
-        public ObvezoReptServBLClient(string connectionString)
-        {
-            this.connectionString = connectionString;
+            connectionString = Environment.GetEnvironmentVariable("SELVIBEX_ERPDB");
         }
 
         /// <summary>
