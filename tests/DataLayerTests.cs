@@ -121,6 +121,19 @@ namespace SELVIBEX.Tests
         }
 
         [Fact]
+        public void ResetRefusesAPositionWhoseColourOrBeamIsMissingAfterAnAcceptedOne()
+        {
+            ErpDb.SeedPosition();
+            Assert.True(GetVKPOS("Z ", "002280", "004"));
+            ErpDb.Execute("DELETE FROM WAFARBEN WHERE WAFZUART = 'C'");
+            Assert.False(GetVKPOS("Z ", "002280", "004"));
+            ErpDb.Clear();
+            ErpDb.SeedPosition();
+            ErpDb.Execute("DELETE FROM BSSATZ");
+            Assert.False(GetVKPOS("Z ", "002280", "004"));
+        }
+
+        [Fact]
         public void SavedDispoSetIsTheOneLoadedNext()
         {
             DataTable original = setDISPO.Tables["DATADISPO"].Copy();

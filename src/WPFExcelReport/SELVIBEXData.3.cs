@@ -75,6 +75,9 @@ namespace WPFExcelReport
                 dwVKPOS = SetData.VKPOS.Rows[0];
 
                 dwVKWDECK = null;
+                dwWASTKE = null;
+                dwColor = null;
+                dwFinish = null;
                 var query = from dwTemp in SetData.Tables["WDECK"].AsEnumerable()
                         where dwTemp["WDAUFKRS"].ToString() == dwVKPOS["VKPAUFKRS"].ToString() &&
                               dwTemp["WDAUFLFD"].ToString() == dwVKPOS["VKPAUFLFD"].ToString() &&
@@ -179,6 +182,7 @@ namespace WPFExcelReport
             catch (Exception ex)
             {
                 Tracer.Error(ex.StackTrace, ex);
+                b = false;
             }
 
             return b;
