@@ -10,10 +10,10 @@ namespace SELVIBEX {
                     // The ABKOPFRowDeleted event is stored in the same field that OnRowDeleted
                     // raises. Subscribers are therefore called after a row has been deleted, not
                     // while the deletion is pending.
-                    this.am += value;
+                    this.rowDeletedHandler += value;
                 }
                 remove {
-                    this.am -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -392,10 +392,10 @@ namespace SELVIBEX {
                 base.OnRowChanged(e);
                 // The delegate is checked for null because raising an event with no subscribers
                 // would throw.
-                if ((this.ak != null)) {
+                if ((this.rowChangedHandler != null)) {
                     // e.Row is cast without a check. That is sound because NewRowFromBuilder only
                     // ever produces ABKOPFRow.
-                    this.ak(this, new ABKOPFRowChangeEvent(((ABKOPFRow)(e.Row)), e.Action));
+                    this.rowChangedHandler(this, new ABKOPFRowChangeEvent(((ABKOPFRow)(e.Row)), e.Action));
                 }
             }
 
@@ -405,8 +405,8 @@ namespace SELVIBEX {
                 // The changing notifications fire before the change is committed. An exception
                 // thrown by a handler here cancels the change.
                 base.OnRowChanging(e);
-                if ((this.aj != null)) {
-                    this.aj(this, new ABKOPFRowChangeEvent(((ABKOPFRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new ABKOPFRowChangeEvent(((ABKOPFRow)(e.Row)), e.Action));
                 }
             }
 
@@ -416,8 +416,8 @@ namespace SELVIBEX {
                 // At this point the row is in the Deleted state, so reading its current values
                 // from a handler throws; only the original version can still be read.
                 base.OnRowDeleted(e);
-                if ((this.am != null)) {
-                    this.am(this, new ABKOPFRowChangeEvent(((ABKOPFRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new ABKOPFRowChangeEvent(((ABKOPFRow)(e.Row)), e.Action));
                 }
             }
 
@@ -427,8 +427,8 @@ namespace SELVIBEX {
                 // The deleting notification fires while the row's values can still be read, so
                 // handlers that need the data should use this event.
                 base.OnRowDeleting(e);
-                if ((this.al != null)) {
-                    this.al(this, new ABKOPFRowChangeEvent(((ABKOPFRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new ABKOPFRowChangeEvent(((ABKOPFRow)(e.Row)), e.Action));
                 }
             }
 

@@ -7,40 +7,40 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event ABPOSRowChangeEventHandler ABPOSRowChanging {
                 add {
-                    this.an += value;
+                    this.rowChangingHandler += value;
                 }
                 remove {
-                    this.an -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event ABPOSRowChangeEventHandler ABPOSRowChanged {
                 add {
-                    this.ao += value;
+                    this.rowChangedHandler += value;
                 }
                 remove {
-                    this.ao -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event ABPOSRowChangeEventHandler ABPOSRowDeleting {
                 add {
-                    this.ap += value;
+                    this.rowDeletingHandler += value;
                 }
                 remove {
-                    this.ap -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event ABPOSRowChangeEventHandler ABPOSRowDeleted {
                 add {
-                    this.aq += value;
+                    this.rowDeletedHandler += value;
                 }
                 remove {
-                    this.aq -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             

@@ -765,13 +765,13 @@ namespace SELVIBEX
             /// nobody subscribes, so any code that raises an event through them has to check for
             /// null first.
             /// </summary>
-            private ABPOSRowChangeEventHandler an;
+            private ABPOSRowChangeEventHandler rowChangingHandler;
 
-            private ABPOSRowChangeEventHandler ao;
+            private ABPOSRowChangeEventHandler rowChangedHandler;
 
-            private ABPOSRowChangeEventHandler ap;
+            private ABPOSRowChangeEventHandler rowDeletingHandler;
 
-            private ABPOSRowChangeEventHandler aq;
+            private ABPOSRowChangeEventHandler rowDeletedHandler;
 
             /// <summary>
             /// The default constructor builds a standalone table named "ABPOS" with its full column

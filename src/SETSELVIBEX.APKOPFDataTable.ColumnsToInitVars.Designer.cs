@@ -64,21 +64,21 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event APKOPFRowChangeEventHandler APKOPFRowChanging {
                 add {
-                    APKOPFRowChangeEventHandler current = this.bz;
+                    APKOPFRowChangeEventHandler current = this.rowChangingHandler;
                     APKOPFRowChangeEventHandler previous;
                     do {
                         previous = current;
                         APKOPFRowChangeEventHandler combined = ((APKOPFRowChangeEventHandler)(global::System.Delegate.Combine(previous, value)));
-                        current = global::System.Threading.Interlocked.CompareExchange(ref this.bz, combined, previous);
+                        current = global::System.Threading.Interlocked.CompareExchange(ref this.rowChangingHandler, combined, previous);
                     } while (current != previous);
                 }
                 remove {
-                    APKOPFRowChangeEventHandler current = this.bz;
+                    APKOPFRowChangeEventHandler current = this.rowChangingHandler;
                     APKOPFRowChangeEventHandler previous;
                     do {
                         previous = current;
                         APKOPFRowChangeEventHandler reduced = ((APKOPFRowChangeEventHandler)(global::System.Delegate.Remove(previous, value)));
-                        current = global::System.Threading.Interlocked.CompareExchange(ref this.bz, reduced, previous);
+                        current = global::System.Threading.Interlocked.CompareExchange(ref this.rowChangingHandler, reduced, previous);
                     } while (current != previous);
                 }
             }
@@ -86,21 +86,21 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event APKOPFRowChangeEventHandler APKOPFRowChanged {
                 add {
-                    APKOPFRowChangeEventHandler current = this.ca;
+                    APKOPFRowChangeEventHandler current = this.rowChangedHandler;
                     APKOPFRowChangeEventHandler previous;
                     do {
                         previous = current;
                         APKOPFRowChangeEventHandler combined = ((APKOPFRowChangeEventHandler)(global::System.Delegate.Combine(previous, value)));
-                        current = global::System.Threading.Interlocked.CompareExchange(ref this.ca, combined, previous);
+                        current = global::System.Threading.Interlocked.CompareExchange(ref this.rowChangedHandler, combined, previous);
                     } while (current != previous);
                 }
                 remove {
-                    APKOPFRowChangeEventHandler current = this.ca;
+                    APKOPFRowChangeEventHandler current = this.rowChangedHandler;
                     APKOPFRowChangeEventHandler previous;
                     do {
                         previous = current;
                         APKOPFRowChangeEventHandler reduced = ((APKOPFRowChangeEventHandler)(global::System.Delegate.Remove(previous, value)));
-                        current = global::System.Threading.Interlocked.CompareExchange(ref this.ca, reduced, previous);
+                        current = global::System.Threading.Interlocked.CompareExchange(ref this.rowChangedHandler, reduced, previous);
                     } while (current != previous);
                 }
             }
@@ -108,21 +108,21 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event APKOPFRowChangeEventHandler APKOPFRowDeleting {
                 add {
-                    APKOPFRowChangeEventHandler current = this.cb;
+                    APKOPFRowChangeEventHandler current = this.rowDeletingHandler;
                     APKOPFRowChangeEventHandler previous;
                     do {
                         previous = current;
                         APKOPFRowChangeEventHandler combined = ((APKOPFRowChangeEventHandler)(global::System.Delegate.Combine(previous, value)));
-                        current = global::System.Threading.Interlocked.CompareExchange(ref this.cb, combined, previous);
+                        current = global::System.Threading.Interlocked.CompareExchange(ref this.rowDeletingHandler, combined, previous);
                     } while (current != previous);
                 }
                 remove {
-                    APKOPFRowChangeEventHandler current = this.cb;
+                    APKOPFRowChangeEventHandler current = this.rowDeletingHandler;
                     APKOPFRowChangeEventHandler previous;
                     do {
                         previous = current;
                         APKOPFRowChangeEventHandler reduced = ((APKOPFRowChangeEventHandler)(global::System.Delegate.Remove(previous, value)));
-                        current = global::System.Threading.Interlocked.CompareExchange(ref this.cb, reduced, previous);
+                        current = global::System.Threading.Interlocked.CompareExchange(ref this.rowDeletingHandler, reduced, previous);
                     } while (current != previous);
                 }
             }
@@ -130,21 +130,21 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event APKOPFRowChangeEventHandler APKOPFRowDeleted {
                 add {
-                    APKOPFRowChangeEventHandler current = this.cc;
+                    APKOPFRowChangeEventHandler current = this.rowDeletedHandler;
                     APKOPFRowChangeEventHandler previous;
                     do {
                         previous = current;
                         APKOPFRowChangeEventHandler combined = ((APKOPFRowChangeEventHandler)(global::System.Delegate.Combine(previous, value)));
-                        current = global::System.Threading.Interlocked.CompareExchange(ref this.cc, combined, previous);
+                        current = global::System.Threading.Interlocked.CompareExchange(ref this.rowDeletedHandler, combined, previous);
                     } while (current != previous);
                 }
                 remove {
-                    APKOPFRowChangeEventHandler current = this.cc;
+                    APKOPFRowChangeEventHandler current = this.rowDeletedHandler;
                     APKOPFRowChangeEventHandler previous;
                     do {
                         previous = current;
                         APKOPFRowChangeEventHandler reduced = ((APKOPFRowChangeEventHandler)(global::System.Delegate.Remove(previous, value)));
-                        current = global::System.Threading.Interlocked.CompareExchange(ref this.cc, reduced, previous);
+                        current = global::System.Threading.Interlocked.CompareExchange(ref this.rowDeletedHandler, reduced, previous);
                     } while (current != previous);
                 }
             }

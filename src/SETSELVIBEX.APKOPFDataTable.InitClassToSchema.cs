@@ -239,8 +239,8 @@ namespace SELVIBEX {
                 base.OnRowChanged(e);
                 // The handler is read at most twice here; if it is null, no typed event is raised
                 // and the base event alone has fired.
-                if ((this.ca != null)) {
-                    this.ca(this, new APKOPFRowChangeEvent(((APKOPFRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new APKOPFRowChangeEvent(((APKOPFRow)(e.Row)), e.Action));
                 }
             }
 
@@ -252,8 +252,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bz != null)) {
-                    this.bz(this, new APKOPFRowChangeEvent(((APKOPFRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new APKOPFRowChangeEvent(((APKOPFRow)(e.Row)), e.Action));
                 }
             }
 
@@ -265,8 +265,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.cc != null)) {
-                    this.cc(this, new APKOPFRowChangeEvent(((APKOPFRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new APKOPFRowChangeEvent(((APKOPFRow)(e.Row)), e.Action));
                 }
             }
 
@@ -278,8 +278,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.cb != null)) {
-                    this.cb(this, new APKOPFRowChangeEvent(((APKOPFRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new APKOPFRowChangeEvent(((APKOPFRow)(e.Row)), e.Action));
                 }
             }
 

@@ -15,25 +15,25 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event BSSATZRowChangeEventHandler BSSATZRowDeleted {
                 add {
-                    BSSATZRowChangeEventHandler current = ed;
+                    BSSATZRowChangeEventHandler current = rowDeletedHandler;
                     BSSATZRowChangeEventHandler previous;
                     do {
                         previous = current;
                         BSSATZRowChangeEventHandler updated =
                             (BSSATZRowChangeEventHandler)global::System.Delegate.Combine(
                                 (global::System.Delegate)previous, (global::System.Delegate)value);
-                        current = global::System.Threading.Interlocked.CompareExchange(ref ed, updated, previous);
+                        current = global::System.Threading.Interlocked.CompareExchange(ref rowDeletedHandler, updated, previous);
                     } while (!object.ReferenceEquals(current, previous));
                 }
                 remove {
-                    BSSATZRowChangeEventHandler current = ed;
+                    BSSATZRowChangeEventHandler current = rowDeletedHandler;
                     BSSATZRowChangeEventHandler previous;
                     do {
                         previous = current;
                         BSSATZRowChangeEventHandler updated =
                             (BSSATZRowChangeEventHandler)global::System.Delegate.Remove(
                                 (global::System.Delegate)previous, (global::System.Delegate)value);
-                        current = global::System.Threading.Interlocked.CompareExchange(ref ed, updated, previous);
+                        current = global::System.Threading.Interlocked.CompareExchange(ref rowDeletedHandler, updated, previous);
                     } while (!object.ReferenceEquals(current, previous));
                 }
             }
@@ -431,8 +431,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.eb != null)) {
-                    this.eb(this, new BSSATZRowChangeEvent(((BSSATZRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new BSSATZRowChangeEvent(((BSSATZRow)(e.Row)), e.Action));
                 }
             }
             
@@ -440,8 +440,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ea != null)) {
-                    this.ea(this, new BSSATZRowChangeEvent(((BSSATZRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new BSSATZRowChangeEvent(((BSSATZRow)(e.Row)), e.Action));
                 }
             }
             
@@ -449,8 +449,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ed != null)) {
-                    this.ed(this, new BSSATZRowChangeEvent(((BSSATZRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new BSSATZRowChangeEvent(((BSSATZRow)(e.Row)), e.Action));
                 }
             }
             
@@ -458,8 +458,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ec != null)) {
-                    this.ec(this, new BSSATZRowChangeEvent(((BSSATZRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new BSSATZRowChangeEvent(((BSSATZRow)(e.Row)), e.Action));
                 }
             }
             

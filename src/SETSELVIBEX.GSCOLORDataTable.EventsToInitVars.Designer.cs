@@ -12,30 +12,30 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event GSCOLORRowChangeEventHandler GSCOLORRowChanged {
                 add {
-                    this.en += value;
+                    this.rowChangedHandler += value;
                 }
                 remove {
-                    this.en -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
         
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event GSCOLORRowChangeEventHandler GSCOLORRowDeleting {
                 add {
-                    this.eo += value;
+                    this.rowDeletingHandler += value;
                 }
                 remove {
-                    this.eo -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
         
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event GSCOLORRowChangeEventHandler GSCOLORRowDeleted {
                 add {
-                    this.ep += value;
+                    this.rowDeletedHandler += value;
                 }
                 remove {
-                    this.ep -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
         

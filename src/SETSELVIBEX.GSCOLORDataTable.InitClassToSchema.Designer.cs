@@ -274,8 +274,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.en != null)) {
-                    this.en(this, new GSCOLORRowChangeEvent(((GSCOLORRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new GSCOLORRowChangeEvent(((GSCOLORRow)(e.Row)), e.Action));
                 }
             }
             
@@ -283,8 +283,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.em != null)) {
-                    this.em(this, new GSCOLORRowChangeEvent(((GSCOLORRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new GSCOLORRowChangeEvent(((GSCOLORRow)(e.Row)), e.Action));
                 }
             }
             
@@ -292,8 +292,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ep != null)) {
-                    this.ep(this, new GSCOLORRowChangeEvent(((GSCOLORRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new GSCOLORRowChangeEvent(((GSCOLORRow)(e.Row)), e.Action));
                 }
             }
             
@@ -301,8 +301,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.eo != null)) {
-                    this.eo(this, new GSCOLORRowChangeEvent(((GSCOLORRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new GSCOLORRowChangeEvent(((GSCOLORRow)(e.Row)), e.Action));
                 }
             }
             

@@ -272,8 +272,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.fp != null)) {
-                    this.fp(this, new LIEFDATRowChangeEvent(((LIEFDATRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new LIEFDATRowChangeEvent(((LIEFDATRow)(e.Row)), e.Action));
                 }
             }
 
@@ -281,8 +281,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.fo != null)) {
-                    this.fo(this, new LIEFDATRowChangeEvent(((LIEFDATRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new LIEFDATRowChangeEvent(((LIEFDATRow)(e.Row)), e.Action));
                 }
             }
 
@@ -290,8 +290,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.fr != null)) {
-                    this.fr(this, new LIEFDATRowChangeEvent(((LIEFDATRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new LIEFDATRowChangeEvent(((LIEFDATRow)(e.Row)), e.Action));
                 }
             }
 
@@ -299,8 +299,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.fq != null)) {
-                    this.fq(this, new LIEFDATRowChangeEvent(((LIEFDATRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new LIEFDATRowChangeEvent(((LIEFDATRow)(e.Row)), e.Action));
                 }
             }
 

@@ -2012,15 +2012,13 @@ namespace SELVIBEX {
             
             private global::System.Data.DataColumn columnABKFILLER;
             
-            private ABKOPFRowChangeEventHandler am;
+            private ABKOPFRowChangeEventHandler rowDeletedHandler;
             
-            private ABKOPFRowChangeEventHandler ak;
+            private ABKOPFRowChangeEventHandler rowChangedHandler;
             
-            private ABKOPFRowChangeEventHandler aj;
+            private ABKOPFRowChangeEventHandler rowChangingHandler;
             
-            private ABKOPFRowChangeEventHandler al;
-            
-            private ABKOPFRowChangeEventHandler ds;
+            private ABKOPFRowChangeEventHandler rowDeletingHandler;
             
             private ABKOPFRowChangeEventHandler xs;
             
@@ -3127,15 +3125,13 @@ namespace SELVIBEX {
             
             private global::System.Data.DataColumn columnAPKMUDTRL;
             
-            private APKOPFRowChangeEventHandler bz;
+            private APKOPFRowChangeEventHandler rowChangingHandler;
             
-            private APKOPFRowChangeEventHandler ca;
+            private APKOPFRowChangeEventHandler rowChangedHandler;
             
-            private APKOPFRowChangeEventHandler cb;
+            private APKOPFRowChangeEventHandler rowDeletingHandler;
             
-            private APKOPFRowChangeEventHandler cc;
-            
-            private APKOPFRowChangeEventHandler ds;
+            private APKOPFRowChangeEventHandler rowDeletedHandler;
             
             private APKOPFRowChangeEventHandler xs;
             
@@ -3575,8 +3571,6 @@ namespace SELVIBEX {
             
             private global::System.Data.DataColumn columnBAFILLER;
             
-            private BAAUFRowChangeEventHandler ds;
-            
             private BAAUFRowChangeEventHandler xs;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -3963,8 +3957,6 @@ namespace SELVIBEX {
             
             private global::System.Data.DataColumn columnBGNEUDAT;
             
-            private BGBSTRowChangeEventHandler ds;
-            
             private BGBSTRowChangeEventHandler xs;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -4093,8 +4085,6 @@ namespace SELVIBEX {
         }
         public partial class BHSATZDataTable : global::System.Data.TypedTableBase<BHSATZRow> {
             
-            private BHSATZRowChangeEventHandler ds;
-            
             private BHSATZRowChangeEventHandler xs;
         }
         public partial class BPACKDataTable : global::System.Data.TypedTableBase<BPACKRow> {
@@ -4218,8 +4208,6 @@ namespace SELVIBEX {
             private global::System.Data.DataColumn columnBPAAENB;
             
             private global::System.Data.DataColumn columnBPAAEND;
-            
-            private BPACKRowChangeEventHandler ds;
             
             private BPACKRowChangeEventHandler xs;
             
@@ -4666,13 +4654,13 @@ namespace SELVIBEX {
             
             private global::System.Data.DataColumn columnBSFILLER;
             
-            private BSSATZRowChangeEventHandler ed;
+            private BSSATZRowChangeEventHandler rowDeletedHandler;
             
-            private BSSATZRowChangeEventHandler eb;
+            private BSSATZRowChangeEventHandler rowChangedHandler;
             
-            private BSSATZRowChangeEventHandler ea;
+            private BSSATZRowChangeEventHandler rowChangingHandler;
             
-            private BSSATZRowChangeEventHandler ec;
+            private BSSATZRowChangeEventHandler rowDeletingHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -5205,15 +5193,13 @@ namespace SELVIBEX {
             
             private global::System.Data.DataColumn columnGSCFILLER;
             
-            private GSCOLORRowChangeEventHandler en;
+            private GSCOLORRowChangeEventHandler rowChangedHandler;
             
-            private GSCOLORRowChangeEventHandler eo;
+            private GSCOLORRowChangeEventHandler rowDeletingHandler;
             
-            private GSCOLORRowChangeEventHandler ep;
+            private GSCOLORRowChangeEventHandler rowDeletedHandler;
             
-            private GSCOLORRowChangeEventHandler em;
-            
-            private GSCOLORRowChangeEventHandler ds;
+            private GSCOLORRowChangeEventHandler rowChangingHandler;
             
             private GSCOLORRowChangeEventHandler xs;
             
@@ -6603,15 +6589,13 @@ namespace SELVIBEX {
             
             private global::System.Data.DataColumn columnLSFILLER;
             
-            private LIEFDATRowChangeEventHandler fp;
+            private LIEFDATRowChangeEventHandler rowChangedHandler;
             
-            private LIEFDATRowChangeEventHandler fo;
+            private LIEFDATRowChangeEventHandler rowChangingHandler;
             
-            private LIEFDATRowChangeEventHandler fr;
+            private LIEFDATRowChangeEventHandler rowDeletedHandler;
             
-            private LIEFDATRowChangeEventHandler fq;
-            
-            private LIEFDATRowChangeEventHandler ds;
+            private LIEFDATRowChangeEventHandler rowDeletingHandler;
             
             private LIEFDATRowChangeEventHandler xs;
             
@@ -6764,15 +6748,13 @@ namespace SELVIBEX {
             
             private global::System.Data.DataColumn columnVAFNEUDAT;
             
-            private VAFARBENRowChangeEventHandler fx;
+            private VAFARBENRowChangeEventHandler rowChangedHandler;
             
-            private VAFARBENRowChangeEventHandler fw;
+            private VAFARBENRowChangeEventHandler rowChangingHandler;
             
-            private VAFARBENRowChangeEventHandler fz;
+            private VAFARBENRowChangeEventHandler rowDeletedHandler;
             
-            private VAFARBENRowChangeEventHandler fy;
-            
-            private VAFARBENRowChangeEventHandler ds;
+            private VAFARBENRowChangeEventHandler rowDeletingHandler;
             
             private VAFARBENRowChangeEventHandler xs;
             
@@ -7386,8 +7368,6 @@ namespace SELVIBEX {
             private global::System.Data.DataColumn columnWADNACHBDR;
             
             private global::System.Data.DataColumn columnWADFILLER;
-            
-            private WADESSRowChangeEventHandler ds;
             
             private WADESSRowChangeEventHandler xs;
             
@@ -8834,8 +8814,6 @@ namespace SELVIBEX {
             
             private global::System.Data.DataColumn columnWAKNEUD;
             
-            private WASTKERowChangeEventHandler ds;
-            
             private WASTKERowChangeEventHandler xs;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -9879,15 +9857,13 @@ namespace SELVIBEX {
             
             private global::System.Data.DataColumn columnWRFILLER;
             
-            private WTRUSEQRowChangeEventHandler jw;
+            private WTRUSEQRowChangeEventHandler rowChangedHandler;
             
-            private WTRUSEQRowChangeEventHandler jv;
+            private WTRUSEQRowChangeEventHandler rowChangingHandler;
             
-            private WTRUSEQRowChangeEventHandler jy;
+            private WTRUSEQRowChangeEventHandler rowDeletedHandler;
             
-            private WTRUSEQRowChangeEventHandler jx;
-            
-            private WTRUSEQRowChangeEventHandler ds;
+            private WTRUSEQRowChangeEventHandler rowDeletingHandler;
             
             private WTRUSEQRowChangeEventHandler xs;
             
@@ -10680,15 +10656,13 @@ namespace SELVIBEX {
             
             private global::System.Data.DataColumn columnWTWNEUD;
             
-            private WTWIRRowChangeEventHandler ku;
+            private WTWIRRowChangeEventHandler rowChangedHandler;
             
-            private WTWIRRowChangeEventHandler kt;
+            private WTWIRRowChangeEventHandler rowChangingHandler;
             
-            private WTWIRRowChangeEventHandler kw;
+            private WTWIRRowChangeEventHandler rowDeletedHandler;
             
-            private WTWIRRowChangeEventHandler kv;
-            
-            private WTWIRRowChangeEventHandler ds;
+            private WTWIRRowChangeEventHandler rowDeletingHandler;
             
             private WTWIRRowChangeEventHandler xs;
             

@@ -320,8 +320,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.fx != null)) {
-                    this.fx(this, new VAFARBENRowChangeEvent(((VAFARBENRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new VAFARBENRowChangeEvent(((VAFARBENRow)(e.Row)), e.Action));
                 }
             }
             
@@ -329,8 +329,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.fw != null)) {
-                    this.fw(this, new VAFARBENRowChangeEvent(((VAFARBENRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new VAFARBENRowChangeEvent(((VAFARBENRow)(e.Row)), e.Action));
                 }
             }
             
@@ -338,8 +338,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.fz != null)) {
-                    this.fz(this, new VAFARBENRowChangeEvent(((VAFARBENRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new VAFARBENRowChangeEvent(((VAFARBENRow)(e.Row)), e.Action));
                 }
             }
             
@@ -347,8 +347,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.fy != null)) {
-                    this.fy(this, new VAFARBENRowChangeEvent(((VAFARBENRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new VAFARBENRowChangeEvent(((VAFARBENRow)(e.Row)), e.Action));
                 }
             }
 

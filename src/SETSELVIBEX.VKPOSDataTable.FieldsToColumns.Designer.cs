@@ -902,13 +902,13 @@ namespace SELVIBEX {
             
             private global::System.Data.DataColumn columnVKPFILLER2;
             
-            private VKPOSRowChangeEventHandler gebVKPOSRowChanging;
+            private VKPOSRowChangeEventHandler rowChangingHandler;
             
-            private VKPOSRowChangeEventHandler gebVKPOSRowChanged;
+            private VKPOSRowChangeEventHandler rowChangedHandler;
             
-            private VKPOSRowChangeEventHandler gebVKPOSRowDeleting;
+            private VKPOSRowChangeEventHandler rowDeletingHandler;
             
-            private VKPOSRowChangeEventHandler gebVKPOSRowDeleted;
+            private VKPOSRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

@@ -242,8 +242,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.jw != null)) {
-                    this.jw(this, new WTRUSEQRowChangeEvent(((WTRUSEQRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new WTRUSEQRowChangeEvent(((WTRUSEQRow)(e.Row)), e.Action));
                 }
             }
             
@@ -251,8 +251,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.jv != null)) {
-                    this.jv(this, new WTRUSEQRowChangeEvent(((WTRUSEQRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new WTRUSEQRowChangeEvent(((WTRUSEQRow)(e.Row)), e.Action));
                 }
             }
             
@@ -260,8 +260,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.jy != null)) {
-                    this.jy(this, new WTRUSEQRowChangeEvent(((WTRUSEQRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new WTRUSEQRowChangeEvent(((WTRUSEQRow)(e.Row)), e.Action));
                 }
             }
             
@@ -269,8 +269,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.jx != null)) {
-                    this.jx(this, new WTRUSEQRowChangeEvent(((WTRUSEQRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new WTRUSEQRowChangeEvent(((WTRUSEQRow)(e.Row)), e.Action));
                 }
             }
             

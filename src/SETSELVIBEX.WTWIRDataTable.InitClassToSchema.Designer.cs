@@ -212,8 +212,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ku != null)) {
-                    this.ku(this, new WTWIRRowChangeEvent(((WTWIRRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new WTWIRRowChangeEvent(((WTWIRRow)(e.Row)), e.Action));
                 }
             }
             
@@ -221,8 +221,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.kt != null)) {
-                    this.kt(this, new WTWIRRowChangeEvent(((WTWIRRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new WTWIRRowChangeEvent(((WTWIRRow)(e.Row)), e.Action));
                 }
             }
             
@@ -230,8 +230,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.kw != null)) {
-                    this.kw(this, new WTWIRRowChangeEvent(((WTWIRRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new WTWIRRowChangeEvent(((WTWIRRow)(e.Row)), e.Action));
                 }
             }
             
@@ -239,8 +239,8 @@ namespace SELVIBEX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.kv != null)) {
-                    this.kv(this, new WTWIRRowChangeEvent(((WTWIRRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new WTWIRRowChangeEvent(((WTWIRRow)(e.Row)), e.Action));
                 }
             }
             
