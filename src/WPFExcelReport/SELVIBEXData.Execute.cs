@@ -124,9 +124,7 @@ namespace WPFExcelReport
             cmd.Parameters.Add("ABPAUFPOS", OracleType.NVarChar).Value = "001";
             DataSet ds = Connect2Proxy(cmd);
             ds.Tables[0].TableName = "ABPOS";
-            DataSet dsReturn = new DataSet();
-            dsReturn.Merge(ds);
-            return dsReturn;
+            return ds;
         }
 
         /// <summary>
@@ -160,9 +158,7 @@ namespace WPFExcelReport
             cmd.Parameters.Add("AUFPOS", OracleType.NVarChar).Value = dwABPOS["ABPAUFPOS"];
             DataSet ds = Connect2Proxy(cmd);
             ds.Tables[0].TableName = table;
-            DataSet dsReturn = new DataSet();
-            dsReturn.Merge(ds);
-            return dsReturn;
+            return ds;
         }
 
         /// <summary>A row of the typed table with every column blank (to its width) or zero.</summary>
