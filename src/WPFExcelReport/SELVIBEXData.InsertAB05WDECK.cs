@@ -194,11 +194,11 @@ namespace WPFExcelReport
             }
             catch (Exception ex)
             {
-                // Any exception is only traced. Statements that ran before it stay applied as far
-                // as this code goes, and the caller gets whatever dwTEMPECOL holds, which may be
-                // empty.
+                // The exception is traced and passed on, so the caller stops at this order instead
+                // of going on with missing WDECK rows. Statements that ran before it stay applied;
+                // the order's ABAUFM link is already written, so deleting the order removes them.
                 Tracer.Error(ex.StackTrace, ex);
-                
+                throw;
             }
             return dwTEMPECOL;
         }
